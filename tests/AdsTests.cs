@@ -28,6 +28,15 @@ public class AdsTests : IDisposable {
 		return ads;
 	}
 
+	// Delivers Start again while the id is blank, then puts the id back.
+	void StartWithBlankId (Ads ads, ref string id)
+	{
+		string kept = id;
+		id = "";
+		ads.gameObject.SendMessage ("Start");
+		id = kept;
+	}
+
 	void Expect (params string[] lines)
 	{
 		Assert.Equal (string.Concat (lines.Select (line => line + Environment.NewLine)), output.ToString ());
@@ -73,10 +82,7 @@ public class AdsTests : IDisposable {
 		ads.ShowAdmobInterstitialAd ();
 		string shown = "Interstitial " + AdIds.AdmobInterstitialTestIdAndroid + " shown";
 		Expect (shown, "Screen: Admob Interstitial", shown, "Screen: Admob Interstitial");
-		string id = AdIds.AdmobInterstitialTestIdAndroid;
-		AdIds.AdmobInterstitialTestIdAndroid = "";
-		ads.gameObject.SendMessage ("Start");
-		AdIds.AdmobInterstitialTestIdAndroid = id;
+		StartWithBlankId (ads, ref AdIds.AdmobInterstitialTestIdAndroid);
 		ads.ShowAdmobInterstitialAd ();
 		Expect ();
 	}
@@ -87,10 +93,7 @@ public class AdsTests : IDisposable {
 		Ads ads = StartAds (true);
 		ads.ShowUnityAd ();
 		Expect ("Unity ad " + AdIds.UnityAdIdAndroid + " shown", "Screen: Unity Ad");
-		string id = AdIds.UnityAdIdAndroid;
-		AdIds.UnityAdIdAndroid = "";
-		ads.gameObject.SendMessage ("Start");
-		AdIds.UnityAdIdAndroid = id;
+		StartWithBlankId (ads, ref AdIds.UnityAdIdAndroid);
 		ads.ShowUnityAd ();
 		Expect ();
 	}
