@@ -118,12 +118,14 @@ public class Ads : MonoBehaviour {
 
 	public void RequestBanner(AdPosition BannerPosition)
 	{
+		bannerView?.Destroy();
 		bannerView = new BannerView(admobBannerId, AdSize.SmartBanner, BannerPosition);
 
 		bannerView.LoadAd(createAdRequest());
 	}
 	public void RequestInterstitial()
 	{
+		interstitial?.Destroy();
 		interstitial = new InterstitialAd(admobInterstitialId);
 
 		interstitial.LoadAd(createAdRequest());

@@ -51,6 +51,10 @@ namespace GoogleMobileAds.Api {
 		{
 			Console.WriteLine ("Banner " + adUnitId + " hidden");
 		}
+
+		public void Destroy ()
+		{
+		}
 	}
 
 	public class InterstitialAd {
@@ -65,6 +69,11 @@ namespace GoogleMobileAds.Api {
 		public void LoadAd (AdRequest request)
 		{
 			loaded = !string.IsNullOrWhiteSpace (adUnitId);
+		}
+
+		public void Destroy ()
+		{
+			loaded = false;
 		}
 
 		public bool IsLoaded ()
